@@ -101,6 +101,17 @@ namespace LandaTia {
         }
     }
     /// <summary>
+    /// The managed face of ILandaTiaEvent: for a COM object the runtime hands each add and remove
+    /// to the event provider named here, which advises a sink for each handler.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(ILandaTiaEvent), typeof(ILandaTiaEvent_EventProvider))]
+    public interface ILandaTiaEvent_Event {
+        
+        event ILandaTiaEvent_MessageBoxEventHandler MessageBox;
+        
+        event ILandaTiaEvent_OnCloseEventHandler OnClose;
+    }
+    /// <summary>
     /// This is the main dispatch interface of the automation object. Calls are bound by DispId
     /// through IDispatch, so the numbers 1 to 10 must match the type library exactly. Reordering
     /// the members here has no effect, but changing a DispId would.
@@ -156,6 +167,14 @@ namespace LandaTia {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetCustomString([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string __MIDL_0014);
+    }
+    /// <summary>
+    /// The coclass interface: new Application() creates ApplicationClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("1B580849-D3FF-44A6-9E9A-8CA217BAA128")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(ApplicationClass))]
+    public interface Application : ILandaTia, ILandaTiaEvent_Event {
     }
     /// <summary>
     /// This is the creatable COM class (FCanCreate), identified by this CLSID. ComSourceInterfaces
@@ -215,6 +234,10 @@ namespace LandaTia {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetCustomString([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string __MIDL_0014);
+        
+        public virtual extern event ILandaTiaEvent_MessageBoxEventHandler MessageBox;
+        
+        public virtual extern event ILandaTiaEvent_OnCloseEventHandler OnClose;
     }
     /// <summary>
     /// This is a separate dispatch interface for script-side access. Its DispIds start again at 1
@@ -245,6 +268,11 @@ namespace LandaTia {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetVariable([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string __MIDL_0019);
     }
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("DA387460-2540-4796-89BF-DC3061CC50D4")]
+    [System.Runtime.InteropServices.CoClassAttribute(typeof(LandaTiaScriptingClass))]
+    public interface LandaTiaScripting : ILandaTiaScripting, ILandaTiaScriptingEvent_Event {
+    }
     /// <summary>
     /// This is the creatable class behind ILandaTiaScripting. Its event source is named
     /// ILandaTiaScriptingEvent, and the sink helper for it is defined below.
@@ -270,6 +298,19 @@ namespace LandaTia {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         public virtual extern string GetVariable([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string __MIDL_0019);
+    }
+    /// <summary>
+    /// The source interface of LandaTiaScriptingClass; it has no events.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImportAttribute()]
+    [System.Runtime.InteropServices.GuidAttribute("C550FDBB-AE4E-4B96-A2F1-5339BE243DA0")]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
+    public interface ILandaTiaScriptingEvent {
+    }
+    
+    [System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(ILandaTiaScriptingEvent), typeof(ILandaTiaScriptingEvent_EventProvider))]
+    public interface ILandaTiaScriptingEvent_Event {
     }
     /// <summary>
     /// This sink carries only a cookie and no delegates, so no managed handler can receive events

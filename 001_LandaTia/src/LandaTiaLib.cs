@@ -38,6 +38,31 @@ namespace LandaTia
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
         }
+        
+        ~ILandaTiaScriptingEvent_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                // Every sink still in the list is unadvised by its cookie, then the connection
+                // point is released. A finalizer must never throw, so a failure is swallowed.
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (ILandaTiaScriptingEvent_SinkHelper eventSinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
     }
     
     internal sealed partial class ILandaTiaEvent_EventProvider : ILandaTiaEvent_Event, System.IDisposable
@@ -221,6 +246,57 @@ namespace LandaTia
             // SuppressFinalize then keeps the collector from running it a second time.
             typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
             System.GC.SuppressFinalize(this);
+        }
+        
+        ~ILandaTiaEvent_EventProvider()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                // Every sink still in the list is unadvised by its cookie, then the connection
+                // point is released. A finalizer must never throw, so a failure is swallowed.
+                if ((this.m_ConnectionPoint != null))
+                {
+                    foreach (ILandaTiaEvent_SinkHelper eventSinkHelper in this.m_aEventSinkHelpers)
+                    {
+                        this.m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (System.Exception)
+            {
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+        
+        // No method can implement an event, so the interface's events call the add_ and remove_
+        // methods above, the ones that the runtime calls for a COM object.
+        event ILandaTiaEvent_MessageBoxEventHandler ILandaTiaEvent_Event.MessageBox
+        {
+            add
+            {
+                this.add_MessageBox(value);
+            }
+            remove
+            {
+                this.remove_MessageBox(value);
+            }
+        }
+        
+        event ILandaTiaEvent_OnCloseEventHandler ILandaTiaEvent_Event.OnClose
+        {
+            add
+            {
+                this.add_OnClose(value);
+            }
+            remove
+            {
+                this.remove_OnClose(value);
+            }
         }
     }
 }
