@@ -56,7 +56,6 @@ namespace CytaRia.Tests
             Xunit.Assert.Equal((1, 0), (firstAsked, secondAsked));
             this.tia.Quit();
             Xunit.Assert.Equal((1, 1), (firstClosed, secondClosed));
-            Xunit.Assert.Equal(1, firstAsked);
         }
 
         [Xunit.Fact]
