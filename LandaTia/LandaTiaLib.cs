@@ -16,11 +16,11 @@ namespace LandaTia
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid g = new System.Guid(new byte[] {187, 253, 80, 197, 78, 174, 150, 75, 162, 241, 83, 57, 190, 36, 61, 160});
+            System.Guid g = typeof(ILandaTiaScriptingEvent).GUID;
             // The GUID names the event interface the container is asked for. A failing HRESULT
             // surfaces as an exception, leaving m_ConnectionPoint null.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -77,11 +77,11 @@ namespace LandaTia
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pConnectionPoint = null;
-            System.Guid g = new System.Guid(new byte[] {231, 96, 106, 48, 100, 151, 222, 79, 184, 228, 92, 35, 181, 251, 240, 155});
+            System.Guid g = typeof(ILandaTiaEvent).GUID;
             // The GUID names the event interface the container is asked for. A failing HRESULT
             // surfaces as an exception, leaving m_ConnectionPoint null.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pConnectionPoint));
+            this.m_ConnectionPoint = pConnectionPoint;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
