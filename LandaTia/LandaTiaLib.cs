@@ -99,11 +99,9 @@ namespace LandaTia
                     this.Init();
                 }
                 ILandaTiaEvent_SinkHelper eventSinkHelper = new ILandaTiaEvent_SinkHelper();
-                int cookie = 0;
                 // Each handler gets its own sink and advise cookie. The cookie is kept so removal
                 // can Unadvise exactly this sink.
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_MessageBoxDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
@@ -171,11 +169,9 @@ namespace LandaTia
                     this.Init();
                 }
                 ILandaTiaEvent_SinkHelper eventSinkHelper = new ILandaTiaEvent_SinkHelper();
-                int cookie = 0;
                 // Each handler gets its own sink and advise cookie. The cookie is kept so removal
                 // can Unadvise exactly this sink.
-                this.m_ConnectionPoint.Advise(eventSinkHelper, out cookie);
-                eventSinkHelper.m_dwCookie = cookie;
+                this.m_ConnectionPoint.Advise(eventSinkHelper, out eventSinkHelper.m_dwCookie);
                 eventSinkHelper.m_OnCloseDelegate = Handler;
                 this.m_aEventSinkHelpers.Add(eventSinkHelper);
             }
