@@ -85,9 +85,9 @@ namespace LandaTia.StandIn
             this.sinks.Remove(dwCookie);
         }
 
-        public void Open(string __MIDL_0011)
+        public void Open(string fileName)
         {
-            this.lines = System.IO.File.ReadAllLines(__MIDL_0011);
+            this.lines = System.IO.File.ReadAllLines(fileName);
         }
 
         // Each non-blank line is a step: "fail TEXT" fails with TEXT in the report, "ask TEXT" asks
@@ -156,7 +156,7 @@ namespace LandaTia.StandIn
             throw new System.NotSupportedException();
         }
 
-        public void SaveAs(string __MIDL_0012)
+        public void SaveAs(string fileName)
         {
             throw new System.NotSupportedException();
         }
